@@ -91,7 +91,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird
         {
             get
             {
-                return Keys.GetString("ErrorMessageParameterMatchFailure");
+                return Keys.GetString(Keys.ErrorMessageParameterMatchFailure);
             }
         }
 
@@ -99,7 +99,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird
         {
             get
             {
-                return Keys.GetString("ErrorMessageUpdateDataSetRowFailure");
+                return Keys.GetString(Keys.ErrorMessageUpdateDataSetRowFailure);
             }
         }
 
@@ -107,7 +107,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird
         {
             get
             {
-                return Keys.GetString("UninitializedString");
+                return Keys.GetString(Keys.UninitializedString);
             }
         }
     }
