@@ -14,7 +14,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird
         /// The value is static and shared by every caller, so setting it changes the language of
         /// all later messages in the process.
         /// </summary>
-        internal static System.Globalization.CultureInfo Culture
+        internal static CultureInfo Culture
         {
             get
             {
