@@ -48,8 +48,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird
                 string str = resourceManager.GetString(key, _culture);
                 // If the key is missing, str is null and string.Format throws
                 // ArgumentNullException; placeholders beyond args.Length throw FormatException.
-                str = string.Format(str, args);
-                return str;
+                return string.Format(str, args);
             }
 
             // Properties
